@@ -46,15 +46,6 @@ namespace prthlppart_.Tests
 			HttpContext.Current = null;
 		}
 
-		void AssertItemsAsGiven(Dictionary<string, object> givenItems, Hashtable givenTable)
-		{
-			Assert.Same(givenItems, items);
-			Assert.Equal(new Dictionary<string, object> { { "key", "value" } }, items);
-			Assert.Same(givenTable, table);
-			Assert.Single(table);
-			Assert.Equal("value", table["key"]);
-		}
-
 		[Theory, MemberData(nameof(Screens))]
 		public void ConstructorHooksReturnTrue(Type type)
 		{
@@ -93,7 +84,11 @@ namespace prthlppart_.Tests
 			callout.AddViewInfo_After_Context(ref table, ref manager, ref context);
 			callout.AddViewInfo_End(ref items, ref manager, ref context);
 			callout.AddViewInfo_End(ref table, ref manager, ref context);
-			AssertItemsAsGiven(givenItems, givenTable);
+			Assert.Same(givenItems, items);
+			Assert.Equal(new Dictionary<string, object> { { "key", "value" } }, items);
+			Assert.Same(givenTable, table);
+			Assert.Single(table);
+			Assert.Equal("value", table["key"]);
 			Assert.Same(givenManager, manager);
 			Assert.Same(screen, context);
 		}
@@ -315,17 +310,17 @@ namespace prthlppart_.Tests
 		public void FillMessageObjectRecordsTheFailureInTheSessionsMessageList(Type type)
 		{
 			dynamic screen = Activator.CreateInstance(type);
-			var context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
-			SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("session", new SessionStateItemCollection(),
+			var httpContext = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
+			SessionStateUtility.AddHttpSessionStateToContext(httpContext, new HttpSessionStateContainer("session", new SessionStateItemCollection(),
 				new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-			HttpContext.Current = context;
-			context.Session["SessionManager"] = manager;
+			HttpContext.Current = httpContext;
+			httpContext.Session["SessionManager"] = manager;
 			screen.FillMessageObject("screen : PerformTask(sControlID = \"btnSave\")", "ILBO0009", "stage failed");
 			object level = type == typeof(PartHelperPlanning) ? (object)MessageEnum.info : "5";
 			Assert.Equal(new[] { new object[] { "ILBO0009", "stage failed", "screen : PerformTask(sControlID = \"btnSave\")", "", level } },
 				((Message)manager.GetMessageObject()).Entries);
 
-			context.Session.Remove("SessionManager");
+			httpContext.Session.Remove("SessionManager");
 			screen.FillMessageObject("screen : PerformTask()", "ILBO0009", "no manager");
 			HttpContext.Current = null;
 			screen.FillMessageObject("screen : PerformTask()", "ILBO0009", "no context");
