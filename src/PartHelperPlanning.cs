@@ -1733,13 +1733,12 @@ namespace prthlppart_
 		}
 
 		/// <summary>
-		/// Returns a boxed true, not null as the GetContextValue hooks do, so callers get a
-		/// non-null object for every name.
+		/// Returns null for every name, as the GetContextValue hooks do.
 		/// </summary>
 		public object GetContextValue(string sContextName)
 		{
 			try{
-				return true;
+				return null;
 			}
 			catch(Exception ex)
 			{

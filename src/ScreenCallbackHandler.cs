@@ -358,9 +358,8 @@ namespace prthlppart_
 
 #line default
 #line hidden
-				// Returns the boxed value true for any context name, unlike the _Start, _End and
-				// _ErrHdlr variants, which return null.
-				return true;
+				// Returns null for any context name, as the _Start, _End and _ErrHdlr variants do.
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -2286,7 +2285,7 @@ namespace prthlppart_
 			}
 		}
 		/// <summary>
-		/// Returns null, whereas the non-staged GetContextValue returns true.
+		/// Returns null, as the non-staged GetContextValue does.
 		/// </summary>
 		public object GetContextValue_Start(ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{

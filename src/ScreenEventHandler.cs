@@ -273,15 +273,13 @@ namespace prthlppart_
         }
 
         /// <summary>
-        /// Returns boxed true for every context name. The GetContextValue hooks further down return
-        /// null instead, so the two differ.
+        /// Returns null for every context name, as the GetContextValue hooks further down do.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                // The value is boxed as bool, so callers must unbox it as bool and not as string.
-                object oContextValue = true;
+                object oContextValue = null;
                 return oContextValue;
             }
             catch (Exception ex)
@@ -3324,8 +3322,7 @@ namespace prthlppart_
         {
             try
             {
-                // Null here, unlike the boxed true from the plain GetContextValue. Keep that
-                // difference in mind when a caller combines the two.
+                // Null here, as from the plain GetContextValue.
                 object oContextValue = null;
                 return oContextValue;
             }

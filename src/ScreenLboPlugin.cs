@@ -253,15 +253,14 @@ public class  ScreenLboPlugin : IILBO, IContext, IIlboCallOut
 	}
 
 	/// <summary>
-	/// Returns a boxed true for every name, while GetContextValue_Start and GetContextValue_End
-	/// return null. Callers that cast the result must allow for both.
+	/// Returns null for every name, as GetContextValue_Start and GetContextValue_End do.
 	/// </summary>
 	public object GetContextValue(string sContextName)
 	{    
 		try
 		{
-			// The result is a boxed bool, not a value looked up by sContextName.
-			return true;
+			// The result is not a value looked up by sContextName.
+			return null;
 		}
 		catch (Exception e)
 		{
@@ -1651,7 +1650,7 @@ public class  ScreenLboPlugin : IILBO, IContext, IIlboCallOut
 	#endregion ILBO_Inheritance V2
 
 	/// <summary>
-	/// Returns null, while the plain GetContextValue returns true.
+	/// Returns null, as the plain GetContextValue does.
 	/// </summary>
 	public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
 	{

@@ -232,7 +232,7 @@ public class ScreenLinkBusinessObject : IILBO, IContext, IIlboCallOut
     }
 
     /// <summary>
-    /// The context value is dropped. A later GetContextValue still returns true, not what was set
+    /// The context value is dropped. A later GetContextValue still returns null, not what was set
     /// here.
     /// </summary>
     public void SetContextValue(string sContextName, object sContextValue)
@@ -250,15 +250,14 @@ public class ScreenLinkBusinessObject : IILBO, IContext, IIlboCallOut
     }
 
     /// <summary>
-    /// Returns the boxed value true for any context name, not null. The GetContextValue_Start, _End
-    /// and _ErrHdlr overloads below return null instead, so callers testing for null get different
-    /// answers depending on which entry point they use.
+    /// Returns null for any context name, as the GetContextValue_Start, _End and _ErrHdlr overloads
+    /// below do.
     /// </summary>
     public object GetContextValue(string sContextName)
     {
         try
         {
-            return (true);
+            return (null);
         }
         catch (Exception ex)
         {

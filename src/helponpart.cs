@@ -306,7 +306,7 @@ namespace prthlppart_
          public void SetContextValue(string sContextName, Object sContextValue)
         {
             // Context values passed in are not stored. A later GetContextValue will still return
-            // true for any name.
+            // null for any name.
             try
             {
             }
@@ -329,9 +329,8 @@ namespace prthlppart_
         {
             try
             {
-                // This returns the boxed bool true, not null. A caller that checks the context
-                // value for null or casts it to another type will see true for every context name.
-                return true;
+                // This returns null for every context name.
+                return null;
             }
             catch (Exception ex)
             {
@@ -1652,8 +1651,8 @@ namespace prthlppart_
         }
 
         /// <summary>
-        /// The _Start and _End stage hooks of GetContextValue return null, unlike GetContextValue
-        /// itself, which returns true.
+        /// The _Start and _End stage hooks of GetContextValue return null, as GetContextValue
+        /// itself does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {

@@ -252,7 +252,7 @@ namespace prthlppart_
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception ex)
             {

@@ -238,15 +238,13 @@ public class prthlpgroupcode: IILBO, IContext, IIlboCallOut
 	}
 
 	/// <summary>
-	/// Returns a boxed true for every context name. GetContextValue_Start, _End and _ErrHdlr below
-	/// return null instead, so the direct member and the hooks give different defaults for the same
-	/// name.
+	/// Returns null for every context name, as GetContextValue_Start, _End and _ErrHdlr below do.
 	/// </summary>
 	public object GetContextValue(string sContextName) 
 	{
 		try
 		{
-			return true;
+			return null;
 		} 
 		catch (Exception x) 
 		{
@@ -1594,8 +1592,7 @@ public class prthlpgroupcode: IILBO, IContext, IIlboCallOut
     }
 
     /// <summary>
-    /// Returns null for every context name. Code reading context through these hooks gets null,
-    /// while the direct GetContextValue member returns true.
+    /// Returns null for every context name, as the direct GetContextValue member does.
     /// </summary>
     public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
 	{

@@ -271,14 +271,13 @@ namespace prthlppart_
         }
 
         /// <summary>
-        /// This returns true, not null, while the GetContextValue_Start, _End and _ErrHdlr hooks
-        /// return null. Callers that treat null as "no override" see these two differently.
+        /// This returns null, as the GetContextValue_Start, _End and _ErrHdlr hooks do.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                object retValue = true;
+                object retValue = null;
                 return retValue;
             }
             catch (Exception ex)

@@ -243,10 +243,8 @@ namespace prthlppart_
 		{
 			try
 			{
-				// This returns the boxed value true, while the GetContextValue_Start, _End and
-				// _ErrHdlr hooks return null. Callers that test for null treat the two
-				// differently.
-				return true;
+				// This returns null, as the GetContextValue_Start, _End and _ErrHdlr hooks do.
+				return null;
 			}
 			catch (System.Exception e)
 			{

@@ -265,9 +265,8 @@ namespace prthlppart_
 	{
 		try
 		{
-		    // The standard hook returns true, while the GetContextValue_Start and _End hooks
-		    // return null. Changing either one changes what callers of the matching path receive.
-		    return true;
+		    // The standard hook returns null, as the GetContextValue_Start and _End hooks do.
+		    return null;
 		}
 
 		catch (System.Exception exx)

@@ -132,7 +132,7 @@ namespace prthlppart_.Tests
 		}
 
 		[Theory, MemberData(nameof(Screens))]
-		public void ContextValueIsTrueAndKeepsNothing(Type type)
+		public void ContextValueIsNullAndKeepsNothing(Type type)
 		{
 			object screen = Activator.CreateInstance(type);
 			var callout = (IIlboCallOut)screen;
@@ -141,7 +141,7 @@ namespace prthlppart_.Tests
 			((IContext)screen).SetContextValue(item, contextValue);
 			callout.SetContextValue_End(ref item, ref contextValue, ref items);
 			callout.SetContextValue_End(ref item, ref contextValue, ref table);
-			Assert.Equal(true, ((IContext)screen).GetContextValue(item));
+			Assert.Null(((IContext)screen).GetContextValue(item));
 			Assert.Null(callout.GetContextValue_Start(ref item, ref items));
 			Assert.Null(callout.GetContextValue_Start(ref item, ref table));
 			Assert.Null(callout.GetContextValue_End(ref item, ref items));
