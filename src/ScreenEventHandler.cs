@@ -28,8 +28,7 @@ namespace prthlppart_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -50,8 +49,7 @@ namespace prthlppart_
             {
                 // Return an empty string rather than null, so callers that concatenate or compare
                 // the result do not need a null check.
-                string strDataItemValue = "";
-                return strDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -139,8 +137,7 @@ namespace prthlppart_
             try
             {
                 // This must stay consistent with GetDataItem's answer for instance 1.
-                long lDataItemInstances = 1;
-                return lDataItemInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -245,8 +242,7 @@ namespace prthlppart_
         {
             try
             {
-                String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
 
             }
             catch (Exception ex)
@@ -279,8 +275,7 @@ namespace prthlppart_
         {
             try
             {
-                object oContextValue = null;
-                return oContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1052,8 +1047,7 @@ namespace prthlppart_
             // Null from the Start hook leaves the framework to resolve the control itself.
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1081,8 +1075,7 @@ namespace prthlppart_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1110,8 +1103,7 @@ namespace prthlppart_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1137,8 +1129,7 @@ namespace prthlppart_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1168,8 +1159,7 @@ namespace prthlppart_
             // lookup.
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1198,8 +1188,7 @@ namespace prthlppart_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1233,8 +1222,7 @@ namespace prthlppart_
             // lookup by changing them. This one leaves them as they are.
             try
             {
-                string strDataItemValue = "";
-                return strDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1270,8 +1258,7 @@ namespace prthlppart_
         {
             try
             {
-                string strDataItemValue = "";
-                return strDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1302,8 +1289,7 @@ namespace prthlppart_
         {
             try
             {
-                string strDataItemValue = "";
-                return strDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1340,8 +1326,7 @@ namespace prthlppart_
         {
             try
             {
-                string strDataItemValue = "";
-                return strDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1378,8 +1363,7 @@ namespace prthlppart_
         {
             try
             {
-                string strDataItemValue = "";
-                return strDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1416,8 +1400,7 @@ namespace prthlppart_
         {
             try
             {
-                string strDataItemValue = "";
-                return strDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1449,8 +1432,7 @@ namespace prthlppart_
             {
                 // One instance is returned in every GetDataItemInstances hook, which keeps them in
                 // line with the main method.
-                long lDataItemInstances = 1;
-                return lDataItemInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1483,8 +1465,7 @@ namespace prthlppart_
         {
             try
             {
-                long lDataItemInstances = 1;
-                return lDataItemInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1514,8 +1495,7 @@ namespace prthlppart_
         {
             try
             {
-                long lDataItemInstances = 1;
-                return lDataItemInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1548,8 +1528,7 @@ namespace prthlppart_
         {
             try
             {
-                long lDataItemInstances = 1;
-                return lDataItemInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1581,8 +1560,7 @@ namespace prthlppart_
         {
             try
             {
-                long lDataItemInstances = 1;
-                return lDataItemInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1614,8 +1592,7 @@ namespace prthlppart_
         {
             try
             {
-                long lDataItemInstances = 1;
-                return lDataItemInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -3323,8 +3300,7 @@ namespace prthlppart_
             try
             {
                 // Null here, as from the plain GetContextValue.
-                object oContextValue = null;
-                return oContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -3352,8 +3328,7 @@ namespace prthlppart_
         {
             try
             {
-                object oContextValue = null;
-                return oContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -3378,8 +3353,7 @@ namespace prthlppart_
         {
             try
             {
-                object oContextValue = null;
-                return oContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -3407,8 +3381,7 @@ namespace prthlppart_
         {
             try
             {
-                object oContextValue = null;
-                return oContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -3437,8 +3410,7 @@ namespace prthlppart_
         {
             try
             {
-                object oContextValue = null;
-                return oContextValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -3467,8 +3439,7 @@ namespace prthlppart_
         {
             try
             {
-                object oContextValue = null;
-                return oContextValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -3955,8 +3926,7 @@ namespace prthlppart_
         {
             try
             {
-                String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -3976,8 +3946,7 @@ namespace prthlppart_
         {
             try
             {
-                String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -4002,8 +3971,7 @@ namespace prthlppart_
         {
             try
             {
-                String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception exx)
             {

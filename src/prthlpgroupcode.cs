@@ -44,8 +44,7 @@ public class prthlpgroupcode: IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			string sRetVal = "";
-			return sRetVal;
+			return "";
 		} 
 		catch (Exception x) 
 		{
@@ -702,8 +701,7 @@ public class prthlpgroupcode: IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			string sRetVal = "";
-			return sRetVal;
+			return "";
 		} 
 		catch (Exception x) 
 		{
@@ -716,8 +714,7 @@ public class prthlpgroupcode: IILBO, IContext, IIlboCallOut
     {
         try
         {
-            string sRetVal = "";
-            return sRetVal;
+            return "";
         }
         catch (Exception x)
         {
@@ -730,8 +727,7 @@ public class prthlpgroupcode: IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			string sRetVal = "";
-			return sRetVal;
+			return "";
 		} 
 		catch (Exception x) 
 		{
@@ -744,8 +740,7 @@ public class prthlpgroupcode: IILBO, IContext, IIlboCallOut
     {
         try
         {
-            string sRetVal = "";
-            return sRetVal;
+            return "";
         }
         catch (Exception x)
         {
@@ -758,9 +753,8 @@ public class prthlpgroupcode: IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			string sRetVal = "";
 
-			return sRetVal;
+			return "";
 		} 
 		catch (Exception x) 
 		{
@@ -773,9 +767,8 @@ public class prthlpgroupcode: IILBO, IContext, IIlboCallOut
     {
         try
         {
-            string sRetVal = "";
 
-            return sRetVal;
+            return "";
         }
         catch (Exception x)
         {
@@ -792,9 +785,8 @@ public class prthlpgroupcode: IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			Int64 nRetVal = 1;
 
-			return nRetVal;
+			return 1;
 		} 
 		catch (Exception x) 
 		{
@@ -807,9 +799,8 @@ public class prthlpgroupcode: IILBO, IContext, IIlboCallOut
     {
         try
         {
-            Int64 nRetVal = 1;
 
-            return nRetVal;
+            return 1;
         }
         catch (Exception x)
         {
@@ -822,9 +813,8 @@ public class prthlpgroupcode: IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			Int64 nRetVal = 1;
 
-			return nRetVal;
+			return 1;
 		} 
 		catch (Exception x) 
 		{
@@ -837,9 +827,8 @@ public class prthlpgroupcode: IILBO, IContext, IIlboCallOut
     {
         try
         {
-            Int64 nRetVal = 1;
 
-            return nRetVal;
+            return 1;
         }
         catch (Exception x)
         {
@@ -852,9 +841,8 @@ public class prthlpgroupcode: IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			Int64 nRetVal = 1;
 
-			return nRetVal;
+			return 1;
 		} 
 		catch (Exception x) 
 		{
@@ -867,9 +855,8 @@ public class prthlpgroupcode: IILBO, IContext, IIlboCallOut
     {
         try
         {
-            Int64 nRetVal = 1;
 
-            return nRetVal;
+            return 1;
         }
         catch (Exception x)
         {

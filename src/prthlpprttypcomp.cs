@@ -28,8 +28,7 @@ namespace prthlppart_
             try
             {
 
-                IControl retValue = null;
-                return retValue;
+                return null;
             }
             catch( Exception ex)
             {
@@ -49,8 +48,7 @@ namespace prthlppart_
             try
             {
 
-                string retValue = "";
-                return retValue;
+                return "";
             }
             catch( Exception ex)
             {
@@ -95,8 +93,7 @@ namespace prthlppart_
             try
             {
 
-                IGlobalVariable retValue = null;
-                return retValue;
+                return null;
             }
             catch(Exception ex)
             {
@@ -116,8 +113,7 @@ namespace prthlppart_
             sTargetURL = "";
             try
             {
-                bool retValue = true;
-                return retValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -136,8 +132,7 @@ namespace prthlppart_
             try
             {
                 // This is for scenario when user exists. The data item instance will always be one.
-                long retValue = 1;
-                return retValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -158,8 +153,7 @@ namespace prthlppart_
         {
             try
             {
-                bool retValue = true;
-                return retValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -172,8 +166,7 @@ namespace prthlppart_
         {
             try
             {
-                bool retValue = true;
-                return retValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -186,8 +179,7 @@ namespace prthlppart_
         {
             try
             {
-                bool retValue = true;
-                return retValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -246,8 +238,7 @@ namespace prthlppart_
         {   
            try
             {
-        		string retValue = "";
-            return retValue;
+            return "";
             }
             catch (Exception ex)
             {
@@ -277,8 +268,7 @@ namespace prthlppart_
         {
             try
             {
-                object retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -298,9 +288,8 @@ namespace prthlppart_
                 try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -319,9 +308,8 @@ namespace prthlppart_
                 try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -336,9 +324,8 @@ namespace prthlppart_
                 try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -357,9 +344,8 @@ namespace prthlppart_
                 try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -377,9 +363,8 @@ namespace prthlppart_
                 try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -396,9 +381,8 @@ namespace prthlppart_
                 try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -417,9 +401,8 @@ namespace prthlppart_
                 try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -436,9 +419,8 @@ namespace prthlppart_
                 try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -753,8 +735,7 @@ namespace prthlppart_
         try
             {
 
-                IControl retValue = null;
-                return retValue;
+                return null;
                 }
 				catch( Exception ex) 
         {
@@ -772,8 +753,7 @@ namespace prthlppart_
         try
             {
 
-                IControl retValue = null;
-                return retValue;
+                return null;
                 }
 				catch( Exception ex) 
         {
@@ -792,8 +772,7 @@ namespace prthlppart_
         try
             {
 
-                IControl retValue = null;
-                return retValue;
+                return null;
                 }
 				catch( Exception ex) 
         {
@@ -810,8 +789,7 @@ namespace prthlppart_
         try
             {
 
-                IControl retValue = null;
-                return retValue;
+                return null;
                 }
 				catch( Exception ex) 
         {
@@ -830,8 +808,7 @@ namespace prthlppart_
         try
             {
 
-                IControl retValue = null;
-                return retValue;
+                return null;
                 }
 				catch( Exception ex) 
         {
@@ -850,8 +827,7 @@ namespace prthlppart_
         try
             {
 
-                IControl retValue = null;
-                return retValue;
+                return null;
                 }
 				catch( Exception ex) 
         {
@@ -875,8 +851,7 @@ namespace prthlppart_
         try
             {
 
-                string retValue = "";
-                return retValue;
+                return "";
                 }
 				catch( Exception ex) 
         {
@@ -894,8 +869,7 @@ namespace prthlppart_
         try
             {
 
-                string retValue = "";
-                return retValue;
+                return "";
                 }
 				catch( Exception ex) 
         {
@@ -913,8 +887,7 @@ namespace prthlppart_
         try
             {
 
-                string retValue = "";
-                return retValue;
+                return "";
                 }
 				catch( Exception ex) 
         {
@@ -933,8 +906,7 @@ namespace prthlppart_
         try
             {
 
-                string retValue = "";
-                return retValue;
+                return "";
                 }
 				catch( Exception ex) 
         {
@@ -953,8 +925,7 @@ namespace prthlppart_
         try
             {
 
-                string retValue = "";
-                return retValue;
+                return "";
                 }
 				catch( Exception ex) 
         {
@@ -973,8 +944,7 @@ namespace prthlppart_
         try
             {
 
-                string retValue = "";
-                return retValue;
+                return "";
                 }
 				catch( Exception ex) 
         {
@@ -999,8 +969,7 @@ namespace prthlppart_
         try
             {
 
-                long retValue=1;
-                return retValue;
+                return 1;
                 }
 				catch( Exception ex) 
         {
@@ -1016,8 +985,7 @@ namespace prthlppart_
         try
             {
 
-                long retValue=1;
-                return retValue;
+                return 1;
                 }
 				catch( Exception ex) 
         {
@@ -1032,8 +1000,7 @@ namespace prthlppart_
         try
             {
 
-                long retValue=1;
-                return retValue;
+                return 1;
                 }
 				catch( Exception ex) 
         {
@@ -1050,8 +1017,7 @@ namespace prthlppart_
         try
             {
 
-                long retValue=1;
-                return retValue;
+                return 1;
                 }
 				catch( Exception ex) 
         {
@@ -1068,8 +1034,7 @@ namespace prthlppart_
         try
             {
 
-                long retValue=1;
-                return retValue;
+                return 1;
                 }
 				catch( Exception ex) 
         {
@@ -1086,8 +1051,7 @@ namespace prthlppart_
         try
             {
 
-                long retValue=1;
-                return retValue;
+                return 1;
                 }
 				catch( Exception ex) 
         {
@@ -1200,8 +1164,7 @@ namespace prthlppart_
         try
             {
 
-                IGlobalVariable retValue = null;
-                return retValue;
+                return null;
                 }
 				catch( Exception ex) 
         {
@@ -1220,8 +1183,7 @@ namespace prthlppart_
         try
             {
 
-                IGlobalVariable retValue = null;
-                return retValue;
+                return null;
                 }
 				catch( Exception ex) 
         {
@@ -1248,9 +1210,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1271,9 +1232,8 @@ namespace prthlppart_
        try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1293,9 +1253,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1315,9 +1274,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1336,9 +1294,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1356,9 +1313,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1382,9 +1338,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1402,9 +1357,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1424,9 +1378,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1444,9 +1397,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1470,9 +1422,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception err) 
         {
@@ -1491,9 +1442,8 @@ namespace prthlppart_
        try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception err) 
         {
@@ -1646,9 +1596,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1665,9 +1614,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1685,9 +1633,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1706,9 +1653,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1727,9 +1673,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception err) 
         {
@@ -1747,9 +1692,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception err) 
         {
@@ -1769,9 +1713,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1789,9 +1732,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1810,9 +1752,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1830,9 +1771,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1851,9 +1791,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1872,9 +1811,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1893,9 +1831,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception err) 
         {
@@ -1914,9 +1851,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception err) 
         {
@@ -1939,9 +1875,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1959,9 +1894,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1979,9 +1913,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -1999,9 +1932,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -2021,9 +1953,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -2041,9 +1972,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -2062,9 +1992,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception err) 
         {
@@ -2082,9 +2011,8 @@ namespace prthlppart_
         try
             {
 
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception err) 
         {
@@ -2108,9 +2036,8 @@ namespace prthlppart_
         try
             {
 
-                object retValue=null;
 				
-                return retValue;
+                return null;
                 }
 				catch( Exception ex) 
         {
@@ -2127,9 +2054,8 @@ namespace prthlppart_
         try
             {
 
-                object retValue=null;
 				
-                return retValue;
+                return null;
                 }
 				catch( Exception ex) 
         {
@@ -2147,9 +2073,8 @@ namespace prthlppart_
         try
             {
 
-                object retValue=null;
 				
-                return retValue;
+                return null;
                 }
 				catch( Exception ex) 
         {
@@ -2166,9 +2091,8 @@ namespace prthlppart_
         try
             {
 
-                object retValue=null;
 				
-                return retValue;
+                return null;
                 }
 				catch( Exception ex) 
         {
@@ -2187,9 +2111,8 @@ namespace prthlppart_
         try
             {
 
-                object retValue=null;
 				
-                return retValue;
+                return null;
                 }
 				catch( Exception err) 
         {
@@ -2207,9 +2130,8 @@ namespace prthlppart_
         try
             {
 
-                object retValue=null;
 				
-                return retValue;
+                return null;
                 }
 				catch( Exception err) 
         {
@@ -2465,8 +2387,7 @@ namespace prthlppart_
         try
             {
 
-        		string retValue = "";
-            return retValue;
+            return "";
             }
             catch (Exception ex)
             {
@@ -2482,8 +2403,7 @@ namespace prthlppart_
         try
             {
 
-        		string retValue = "";
-            return retValue;
+            return "";
             }
             catch (Exception ex)
             {
@@ -2499,8 +2419,7 @@ namespace prthlppart_
         try
             {
 
-        		string retValue = "";
-            return retValue;
+            return "";
             }
             catch (Exception err)
             {
@@ -2523,9 +2442,8 @@ namespace prthlppart_
             {
 
 				
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -2544,9 +2462,8 @@ namespace prthlppart_
             {
 
 				
-                bool retValue=true;
 				
-                return retValue;
+                return true;
                 }
 				catch( Exception ex) 
         {
@@ -2566,8 +2483,7 @@ namespace prthlppart_
 		try
             {
 
-        		bool retValue = true;
-            return retValue;
+            return true;
             }
             catch (Exception err)
             {

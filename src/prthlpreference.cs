@@ -716,8 +716,7 @@ namespace prthlppart_
 		{
 			try
 			{
-				String GetDataItemValue = "";
-				return GetDataItemValue;
+				return "";
 			}
 			catch (System.Exception e)
 			{
@@ -731,8 +730,7 @@ namespace prthlppart_
 		{
 			try
 			{
-				String GetDataItemValue = "";
-				return GetDataItemValue;
+				return "";
 			}
 			catch (System.Exception e)
 			{
@@ -745,8 +743,7 @@ namespace prthlppart_
 		{
 			try
 			{
-				String GetDataItemValue = "";
-				return GetDataItemValue;
+				return "";
 			}
 			catch (System.Exception e)
 			{
@@ -760,8 +757,7 @@ namespace prthlppart_
 		{
 			try
 			{
-				String GetDataItemValue = "";
-				return GetDataItemValue;
+				return "";
 			}
 			catch (System.Exception e)
 			{
@@ -774,8 +770,7 @@ namespace prthlppart_
 		{
 			try
 			{
-				String GetDataItemValue = "";
-				return GetDataItemValue;
+				return "";
 			}
 			catch (System.Exception e)
 			{
@@ -789,8 +784,7 @@ namespace prthlppart_
 		{
 			try
 			{
-				String GetDataItemValue = "";
-				return GetDataItemValue;
+				return "";
 			}
 			catch (System.Exception e)
 			{
