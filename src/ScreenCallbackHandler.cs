@@ -19,11 +19,6 @@ namespace prthlppart_
 	using Ramco.VW.RT.Web.Core.Reflection;
 
 
-#line hidden   
-	
-#line default   
-	
-	
 	/// <summary>
 	/// One handler serves every lifecycle stage of this screen. Most stages come in two overloads,
 	/// one taking a generic Dictionary of context items and one taking a Hashtable. Keep both in
@@ -37,19 +32,11 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			    // Returning null leaves control lookup to the caller.
 			    return null;
 			}
 			catch (Exception exx) 
 			{
-#line hidden
-
-#line default
-#line hidden
 			    // Every rethrowing catch follows the same pattern: record the message, then wrap
 			    // the exception. The wrapper is a plain Exception with the same Message and the
 			    // original as InnerException. Callers that catch a specific exception type will no
@@ -62,20 +49,12 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				// Returns an empty string, not null, so callers can use the result without a null
 				// check.
 				return "";
 			}
 			catch (Exception exx) 
 			{
-#line hidden
-
-#line default
-#line hidden
 				// Each hook family has its own code, here ILBO0005, which together with the method
 				// text identifies where the failure happened. Reuse the same code when adding
 				// overloads of this hook.
@@ -87,17 +66,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx) 
 			{
-#line hidden
-
-#line default
-#line hidden
 				// The method text includes sValue verbatim, so whatever was being stored appears
 				// in the user-visible message.
 				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
@@ -108,17 +79,9 @@ namespace prthlppart_
 		{ 
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				// OuterXml serialises the whole node into the message, so a large screen node
 				// produces a long message.
 				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
@@ -129,18 +92,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return null;
 			}
 			catch (Exception exx) 
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -154,19 +109,11 @@ namespace prthlppart_
 			sTargetURL = "";
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				// Returning true lets task processing continue.
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -175,20 +122,12 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				// Reports exactly one instance of the data item. A caller that iterates instances
 				// will therefore read a single row.
 				return 1;
 			}
 			catch (Exception exx) 
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -197,18 +136,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -217,18 +148,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -237,18 +160,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -257,17 +172,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -276,17 +183,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -295,17 +194,9 @@ namespace prthlppart_
 		{ 
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -314,18 +205,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return "";
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -334,17 +217,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				// Concatenating an object calls ToString; a null value adds nothing to the text.
 				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
 				throw new Exception(exx.Message, exx);
@@ -354,19 +229,11 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				// Returns null for any context name, as the _Start, _End and _ErrHdlr variants do.
 				return null;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -380,18 +247,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				// Wraps the failure so that it stops construction of the screen.
 				throw new Exception(exx.Message, exx); }
 		}
@@ -399,143 +258,79 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				throw new Exception(exx.Message, exx); }
 		}
 		public bool Constructor_After_AddViewInfo(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				throw new Exception(exx.Message, exx); }
 		}
 		public bool Constructor_After_AddViewInfo(ref System.Collections.Hashtable htContextItems)
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				throw new Exception(exx.Message, exx); }
 		}
 		public bool Constructor_After_InitializeControls(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				throw new Exception(exx.Message, exx); }
 		}
 		public bool Constructor_After_InitializeControls(ref System.Collections.Hashtable htContextItems)
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				throw new Exception(exx.Message, exx); }
 		}
 		public bool Constructor_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				throw new Exception(exx.Message, exx); }
 		}
 		public bool Constructor_End(ref System.Collections.Hashtable htContextItems)
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				throw new Exception(exx.Message, exx); }
 		}
 		public void InitializeControls_Start(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : InitializeControls()", "ILBO0001", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -544,17 +339,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : InitializeControls()", "ILBO0001", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -563,17 +350,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : InitializeControls()", "ILBO0001", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -582,17 +361,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : InitializeControls()", "ILBO0001", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -605,17 +376,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx1)
 			{
-#line hidden
-
-#line default
-#line hidden
 				// The message reports exx1, the failure inside this handler, not the incoming exx.
 				FillMessageObject("prthlpmodadvsrref : InitializeControls()", "ILBO0001", exx1.Message);
 				throw new Exception(exx1.Message, exx1);
@@ -625,17 +388,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx1)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : InitializeControls()", "ILBO0001", exx1.Message);
 				throw new Exception(exx1.Message, exx1);
 			}
@@ -644,17 +399,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : ResetControls()", "ILBO0002", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -663,17 +410,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : ResetControls()", "ILBO0002", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -682,17 +421,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : ResetControls()", "ILBO0002", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -701,17 +432,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : ResetControls()", "ILBO0002", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -720,17 +443,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx1)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : ResetControls()", "ILBO0002", exx1.Message);
 				throw new Exception(exx1.Message, exx1);
 			}
@@ -739,17 +454,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx1)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : ResetControls()", "ILBO0002", exx1.Message);
 				throw new Exception(exx1.Message, exx1);
 			}
@@ -758,17 +465,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : AddViewInfo()", "ILBO0003", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -777,17 +476,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : AddViewInfo()", "ILBO0003", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -800,17 +491,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : AddViewInfo()", "ILBO0003", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -819,17 +502,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : AddViewInfo()", "ILBO0003", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -838,17 +513,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : AddViewInfo()", "ILBO0003", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -857,17 +524,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : AddViewInfo()", "ILBO0003", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -876,17 +535,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx1)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : AddViewInfo()", "ILBO0003", exx1.Message);
 				throw new Exception(exx1.Message, exx1);
 			}
@@ -895,17 +546,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx1)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : AddViewInfo()", "ILBO0003", exx1.Message);
 				throw new Exception(exx1.Message, exx1);
 			}
@@ -914,18 +557,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return null;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -934,18 +569,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return null;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -954,18 +581,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return null;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -974,18 +593,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return null;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -994,18 +605,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return null;
 			}
 			catch (Exception exx1)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx1.Message);
 				throw new Exception(exx1.Message, exx1);
 			}
@@ -1014,18 +617,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return null;
 			}
 			catch (Exception exx1)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx1.Message);
 				throw new Exception(exx1.Message, exx1);
 			}
@@ -1034,18 +629,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return "";
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1054,18 +641,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return "";
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1074,18 +653,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return "";
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1094,18 +665,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return "";
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1114,18 +677,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return "";
 			}
 			catch (Exception exx1)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx1.Message);
 				throw new Exception(exx1.Message, exx1);
 			}
@@ -1134,18 +689,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return "";
 			}
 			catch (Exception exx1)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx1.Message);
 				throw new Exception(exx1.Message, exx1);
 			}
@@ -1154,18 +701,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return 1;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1174,18 +713,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return 1;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1194,18 +725,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return 1;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1214,18 +737,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return 1;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1234,18 +749,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return 1;
 			}
 			catch (Exception exx1)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx1.Message);
 				throw new Exception(exx1.Message, exx1);
 			}
@@ -1254,18 +761,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return 1;
 			}
 			catch (Exception exx1)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx1.Message);
 				throw new Exception(exx1.Message, exx1);
 			}
@@ -1274,17 +773,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1293,17 +784,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1312,17 +795,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1331,17 +806,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1350,17 +817,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx1)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx1.Message);
 				throw new Exception(exx1.Message, exx1);
 			}
@@ -1369,17 +828,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx1)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx1.Message);
 				throw new Exception(exx1.Message, exx1);
 			}
@@ -1388,18 +839,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return null;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1408,18 +851,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return null;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1436,18 +871,10 @@ namespace prthlppart_
 			sTargetURL = "";
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				// false signals failure to the caller; the exception itself is not propagated.
 				return false;
@@ -1458,18 +885,10 @@ namespace prthlppart_
 			sTargetURL = "";
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
 			}
@@ -1479,18 +898,10 @@ namespace prthlppart_
 			sTargetURL = "";
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
 			}
@@ -1500,18 +911,10 @@ namespace prthlppart_
 			sTargetURL = "";
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
 			}
@@ -1521,18 +924,10 @@ namespace prthlppart_
 			sTargetURL = "";
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
 			}
@@ -1542,18 +937,10 @@ namespace prthlppart_
 			sTargetURL = "";
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
 			}
@@ -1567,18 +954,10 @@ namespace prthlppart_
 			sTargetURL = "";
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
 			}
@@ -1588,18 +967,10 @@ namespace prthlppart_
 			sTargetURL = "";
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
 			}
@@ -1609,18 +980,10 @@ namespace prthlppart_
 			sTargetURL = "";
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
 			}
@@ -1630,18 +993,10 @@ namespace prthlppart_
 			sTargetURL = "";
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
 			}
@@ -1651,18 +1006,10 @@ namespace prthlppart_
 			sTargetURL = "";
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
 			}
@@ -1672,18 +1019,10 @@ namespace prthlppart_
 			sTargetURL = "";
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
 			}
@@ -1692,17 +1031,9 @@ namespace prthlppart_
 		{ 
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1711,17 +1042,9 @@ namespace prthlppart_
 		{ 
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1734,17 +1057,9 @@ namespace prthlppart_
 		{ 
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1753,17 +1068,9 @@ namespace prthlppart_
 		{ 
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1772,17 +1079,9 @@ namespace prthlppart_
 		{ 
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1791,17 +1090,9 @@ namespace prthlppart_
 		{ 
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1810,17 +1101,9 @@ namespace prthlppart_
 		{ 
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1829,17 +1112,9 @@ namespace prthlppart_
 		{ 
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1848,18 +1123,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess1()", "ILBO0011", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1868,18 +1135,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess1()", "ILBO0011", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1888,18 +1147,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess1()", "ILBO0011", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1908,18 +1159,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess1()", "ILBO0011", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1928,18 +1171,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess1()", "ILBO0011", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1948,18 +1183,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess1()", "ILBO0011", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1968,18 +1195,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -1988,18 +1207,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2008,18 +1219,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess1()", "ILBO0011", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2028,18 +1231,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess1()", "ILBO0011", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2048,18 +1243,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2068,18 +1255,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2088,18 +1267,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2108,18 +1279,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2128,18 +1291,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2148,18 +1303,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2168,18 +1315,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess1()", "ILBO0011", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2188,18 +1327,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess1()", "ILBO0011", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2208,18 +1339,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2228,18 +1351,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2248,18 +1363,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2268,18 +1375,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2291,18 +1390,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return null;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2311,18 +1402,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return null;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2331,18 +1414,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return null;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2351,18 +1426,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return null;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2371,18 +1438,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return null;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2391,18 +1450,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return null;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2411,17 +1462,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2430,17 +1473,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2449,17 +1484,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2468,17 +1495,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2487,17 +1506,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2506,17 +1517,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2525,17 +1528,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2544,17 +1539,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2563,17 +1550,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2582,17 +1561,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2601,17 +1572,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2620,17 +1583,9 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2643,17 +1598,9 @@ namespace prthlppart_
 		{ 
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2662,17 +1609,9 @@ namespace prthlppart_
 		{ 
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2681,17 +1620,9 @@ namespace prthlppart_
 		{ 
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 			}
 			catch(Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2700,18 +1631,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return "";
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2720,18 +1643,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return "";
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2740,18 +1655,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return "";
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2763,18 +1670,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2783,18 +1682,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2803,18 +1694,10 @@ namespace prthlppart_
 		{
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				return true;
 			}
 			catch (Exception exx)
 			{
-#line hidden
-
-#line default
-#line hidden
 				FillMessageObject("prthlpmodadvsrref : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
@@ -2830,10 +1713,6 @@ namespace prthlppart_
 			// or wrongly typed "SessionManager" entry, or a failing message object.
 			try
 			{
-#line hidden
-
-#line default
-#line hidden
 				// The session key is "SessionManager". The cast throws InvalidCastException if the
 				// entry holds another type, and that lands in the catch below.
 				ISessionManager ISManager = (ISessionManager) HttpContext.Current.Session["SessionManager"];
@@ -2845,10 +1724,6 @@ namespace prthlppart_
 			}
 			catch (Exception)
 			{
-#line hidden
-
-#line default
-#line hidden
 				// The message is dropped silently. The caller still throws or returns false
 				// afterwards, so the original failure is not lost.
 				return;
