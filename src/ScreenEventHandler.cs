@@ -4065,7 +4065,7 @@ namespace prthlppart_
                 // The method text goes in the third argument and an empty string in the fourth.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception ex)  //do not throw the exception
+            catch (Exception)  //do not throw the exception
             {
             }
 
